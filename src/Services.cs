@@ -1,0 +1,12 @@
+namespace VerticlePlatform.ElasticSearch.NEST
+{
+    using VerticalPlatform.Elastic.Core.Interfaces;
+
+    public class ElasticSearchIndexing : IElasticSearchIndexing
+    {
+    }
+
+    public class ElasticSearchQueries : IElasticSearchQueries
+    {
+    }
+}
