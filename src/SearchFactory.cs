@@ -1,6 +1,7 @@
 namespace SearchProvider
 {
     using System;
+    using System.Runtime.CompilerServices;
     using VerticalPlatform.Elastic.Core.Interfaces;
     using VerticlePlatform.ElasticSearch.NEST;
 
@@ -15,6 +16,7 @@ namespace SearchProvider
 
         #region Methods
 
+        [MethodImpl(MethodImplOptions.Synchronized)]
         public static T CreateService<T>() where T : IElasticSearchBase
         {
             // Matching is on the exact interface type, so asking for a concrete class or a derived
